@@ -25,6 +25,7 @@ namespace NovelTomoAcqAcitivityNS
         public NovelAntoControl()
         {
             InitializeComponent();
+            DataContext = NovelDataContext.Instance();
         }
     }
 }

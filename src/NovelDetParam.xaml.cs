@@ -26,6 +26,7 @@ namespace NovelTomoAcqAcitivityNS
         public NovelDetParam()
         {
             InitializeComponent();
+            DataContext = NovelDataContext.Instance();
         }
     }
 }

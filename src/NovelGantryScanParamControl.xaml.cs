@@ -25,6 +25,7 @@ namespace NovelTomoAcqAcitivityNS
         public NovelGantryScanParamControl()
         {
             InitializeComponent();
+            DataContext = NovelDataContext.Instance();
         }
         
     }

@@ -18,6 +18,7 @@ namespace NovelTomoAcqAcitivityNS
         public NovelGeneralInfoControl()
         {
             InitializeComponent();
+            DataContext = NovelDataContext.Instance();
         }
     }
 }

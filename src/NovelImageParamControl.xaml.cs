@@ -26,6 +26,7 @@ namespace NovelTomoAcqAcitivityNS
         public NovelImageParamControl()
         {
             InitializeComponent();
+            DataContext = NovelDataContext.Instance();
         }
     }
 }

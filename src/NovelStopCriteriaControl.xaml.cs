@@ -25,6 +25,7 @@ namespace NovelTomoAcqAcitivityNS
         public NovelStopCriteriaControl()
         {
             InitializeComponent();
+            DataContext = NovelDataContext.Instance();
         }
     }
 }
